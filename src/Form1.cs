@@ -246,7 +246,8 @@ namespace KokoroWindowEditor
             if (treeView1.SelectedNode.Parent == null) return;
             if(openFileDialog2.ShowDialog() == DialogResult.OK)
             {
-                Bitmap bmapin = new Bitmap(openFileDialog2.FileName);
+                // A 32-bit copy, so that SetPixel below also works on GIFs and other indexed images.
+                Bitmap bmapin = new Bitmap(Image.FromFile(openFileDialog2.FileName));
                 // Colours are collected in the order they first appear while scanning rows. That
                 // order becomes the palette index.
                 List<int> palin = GetPalette(bmapin);
