@@ -154,7 +154,7 @@ namespace KokoroWindowEditor.Tests
                 using (Bitmap read = new Bitmap(gif))
                 {
                     // The GIF's colours are compared as read back, at the first pixel of each index.
-                    int[] first = { 0, 2, 6 };
+                    int[] first = { 0, 2, 5 };
                     for (int i = 0; i < 3; i++)
                         Assert.Equal(Word(read.GetPixel(first[i], 0)), Word(saved, Node0Palette + 2 * i));
                 }
@@ -236,8 +236,8 @@ namespace KokoroWindowEditor.Tests
             return rom;
         }
 
-        // Pixel (x, y) has colour ((x + 2) / 4 + y) % 3, so the colours first appear in order
-        // 0, 1, 2 and the top row starts 0, 0, 1.
+        // Pixel (x, y) has colour (x + y + 1) / 3 % 3, so the colours first appear in order
+        // 0, 1, 2, the top row starts 0, 0, 1, 1, 1, 2 and some pixel pairs differ.
         string Picture(string name, int width, ImageFormat format)
         {
             string path = Path.Combine(dir, name);
@@ -245,7 +245,7 @@ namespace KokoroWindowEditor.Tests
             {
                 for (int y = 0; y < 16; y++)
                     for (int x = 0; x < width; x++)
-                        bmap.SetPixel(x, y, Colours[((x + 2) / 4 + y) % 3]);
+                        bmap.SetPixel(x, y, Colours[(x + y + 1) / 3 % 3]);
                 bmap.Save(path, format);
             }
             return path;
@@ -256,7 +256,7 @@ namespace KokoroWindowEditor.Tests
             byte[] tiles = new byte[width * 8];
             for (int y = 0; y < 16; y++)
                 for (int x = 0; x < width; x++)
-                    tiles[TileByte(width, x, y)] |= (byte)(index[((x + 2) / 4 + y) % 3] << (x % 2 * 4));
+                    tiles[TileByte(width, x, y)] |= (byte)(index[(x + y + 1) / 3 % 3] << (x % 2 * 4));
             return tiles;
         }
 
