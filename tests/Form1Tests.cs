@@ -162,7 +162,7 @@ namespace KokoroWindowEditor.Tests
         }
 
         [Fact]
-        public void ReplaceOnAStubWritesOnlyItsTiles()
+        public void ReplaceOnAStubWritesOnlyItsTilesAndSaveAsWritesToTheNewFile()
         {
             byte[] rom = Rom("a.gba", "ROCKEXE6_GXXBR5J", 8);
             using (Form1 form = Open("a.gba"))
@@ -170,27 +170,12 @@ namespace KokoroWindowEditor.Tests
                 TreeView tree = Find<TreeView>(form, "treeView1");
                 tree.SelectedNode = tree.Nodes[7].Nodes[4];
                 Click(form, Menu(form, "menuReplace"), Picture("s.png", 16, ImageFormat.Png));
-                Click(form, Menu(form, "menuFileSave"), null);
+                Click(form, Menu(form, "menuFileSaveAs"), Path.Combine(dir, "b.gba"));
 
                 // The colour at (15,15), index 1, becomes 0 and the top-left colour 1; after the
                 // first three children the third colour moves to slot 15.
                 byte[] expected = Replaced(rom, 0x75110C, ExpectedTiles(16, new[] { 1, 0, 15 }));
-                Assert.Equal(expected, File.ReadAllBytes(Path.Combine(dir, "a.gba")));
-            }
-        }
-
-        [Fact]
-        public void SaveAsWritesTheEditedRomToTheNewFile()
-        {
-            byte[] rom = Rom("a.gba", "ROCKEXE6_GXXBR5J", 9);
-            using (Form1 form = Open("a.gba"))
-            {
-                TreeView tree = Find<TreeView>(form, "treeView1");
-                tree.SelectedNode = tree.Nodes[7].Nodes[4];
-                Click(form, Find<Button>(form, "button1"), Picture("s.png", 16, ImageFormat.Png));
-                Click(form, Menu(form, "menuFileSaveAs"), Path.Combine(dir, "b.gba"));
-
-                Assert.Equal(Replaced(rom, 0x75110C, ExpectedTiles(16, new[] { 1, 0, 15 })), File.ReadAllBytes(Path.Combine(dir, "b.gba")));
+                Assert.Equal(expected, File.ReadAllBytes(Path.Combine(dir, "b.gba")));
                 Assert.Equal(rom, File.ReadAllBytes(Path.Combine(dir, "a.gba")));
             }
         }
