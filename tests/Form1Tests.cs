@@ -62,7 +62,7 @@ namespace KokoroWindowEditor.Tests
                 AssertShows(form, rom, 0x7517D8, 0x751DD8, 32, 1);
 
                 string error = null;
-                Click(form, Menu(form, "menuFileOpen"), Path.Combine(dir, "x.gba"), box => { error = box.Text; box.Close(); });
+                Click(Menu(form, "menuFileOpen"), Path.Combine(dir, "x.gba"), box => { error = box.Text; box.Close(); });
                 Assert.Equal("エラー", error);
                 Assert.Equal("ROM ： ファルザー", label3.Text);
                 tree.SelectedNode = tree.Nodes[7].Nodes[0];
@@ -101,8 +101,8 @@ namespace KokoroWindowEditor.Tests
             using (Form1 form = Open("a.gba"))
             {
                 Bitmap shown = (Bitmap)Find<PictureBox>(form, "pictureBox1").Image;
-                Click(form, Find<Button>(form, "button2"), Path.Combine(dir, "d.png"));
-                Click(form, Menu(form, "menuDump"), Path.Combine(dir, "d.bmp"));
+                Click(Find<Button>(form, "button2"), Path.Combine(dir, "d.png"));
+                Click(Menu(form, "menuDump"), Path.Combine(dir, "d.bmp"));
                 foreach (string name in new[] { "d.png", "d.bmp" })
                 {
                     using (Bitmap dumped = new Bitmap(Path.Combine(dir, name)))
@@ -125,8 +125,8 @@ namespace KokoroWindowEditor.Tests
                 TreeView tree = Find<TreeView>(form, "treeView1");
                 // リンクナビ（フルシンクロ） uses every other palette slot.
                 tree.SelectedNode = tree.Nodes[1].Nodes[2];
-                Click(form, Find<Button>(form, "button1"), Picture("r.png", 32, ImageFormat.Png));
-                Click(form, Menu(form, "menuFileSave"), null);
+                Click(Find<Button>(form, "button1"), Picture("r.png", 32, ImageFormat.Png));
+                Click(Menu(form, "menuFileSave"), null);
 
                 byte[] expected = Replaced(rom, Node0Graphics + 2 * 256, ExpectedTiles(32, new[] { 0, 1, 2 }));
                 for (int i = 0; i < Colours.Length; i++)
@@ -146,8 +146,8 @@ namespace KokoroWindowEditor.Tests
             using (Form1 form = Open("a.gba"))
             {
                 string gif = Picture("r.gif", 32, ImageFormat.Gif);
-                Click(form, Menu(form, "menuReplace"), gif);
-                Click(form, Menu(form, "menuFileSave"), null);
+                Click(Menu(form, "menuReplace"), gif);
+                Click(Menu(form, "menuFileSave"), null);
 
                 byte[] saved = File.ReadAllBytes(Path.Combine(dir, "a.gba"));
                 Assert.Equal(ExpectedTiles(32, new[] { 0, 1, 2 }), saved.Skip(Node0Graphics).Take(256).ToArray());
@@ -169,8 +169,8 @@ namespace KokoroWindowEditor.Tests
             {
                 TreeView tree = Find<TreeView>(form, "treeView1");
                 tree.SelectedNode = tree.Nodes[7].Nodes[4];
-                Click(form, Menu(form, "menuReplace"), Picture("s.png", 16, ImageFormat.Png));
-                Click(form, Menu(form, "menuFileSaveAs"), Path.Combine(dir, "b.gba"));
+                Click(Menu(form, "menuReplace"), Picture("s.png", 16, ImageFormat.Png));
+                Click(Menu(form, "menuFileSaveAs"), Path.Combine(dir, "b.gba"));
 
                 // The colour at (15,15), index 1, becomes 0 and the top-left colour 1; after the
                 // first three children the third colour moves to slot 15.
@@ -276,13 +276,13 @@ namespace KokoroWindowEditor.Tests
         {
             Form1 form = new Form1();
             form.Show();
-            Click(form, Menu(form, "menuFileOpen"), Path.Combine(dir, name));
+            Click(Menu(form, "menuFileOpen"), Path.Combine(dir, name));
             return form;
         }
 
         // Clicks an item; a file dialog that it opens is given the path and accepted, and the
         // modal form shown after it, if any, is handed to next.
-        static void Click(Form form, object item, string path, Action<Form> next = null)
+        static void Click(object item, string path, Action<Form> next = null)
         {
             if (path != null)
                 Answer(dialog =>
