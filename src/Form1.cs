@@ -48,7 +48,7 @@ namespace KokoroWindowEditor
             {
                 byte[] newRom = File.ReadAllBytes(openFileDialog1.FileName);
                 byte[] gametitle = new byte[0x10];
-                Array.Copy(newRom, 0xA0, gametitle, 0, 0x10);
+                if (newRom.Length >= 0xB0) Array.Copy(newRom, 0xA0, gametitle, 0, 0x10);
                 // Bytes 0xA0 to 0xAF of the ROM header hold the title, read as code page 932. The
                 // whole 16-character string has to match one of the cases below, or the file is
                 // rejected and the current ROM stays loaded.
