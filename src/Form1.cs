@@ -158,8 +158,10 @@ namespace KokoroWindowEditor
             Graphics grap = Graphics.FromImage(pictureBox2.Image);
             for(int i = 0; i < pal.Length; i++)
             {
-                grap.FillRectangle(new SolidBrush(Color.FromArgb(pal[i])), i * 8, 0, 8, 8);
+                using (SolidBrush brush = new SolidBrush(Color.FromArgb(pal[i])))
+                    grap.FillRectangle(brush, i * 8, 0, 8, 8);
             }
+            grap.Dispose();
             if (zoom.Value > 1)
             {
                 Bitmap bmapzoomed = new Bitmap(widths[e.Node.Parent.Index] * (int)zoom.Value, 16 * (int)zoom.Value);
@@ -169,6 +171,7 @@ namespace KokoroWindowEditor
                 grap2.InterpolationMode = InterpolationMode.NearestNeighbor;
                 grap2.PixelOffsetMode = PixelOffsetMode.Half;
                 grap2.DrawImage(bmap, 0, 0, bmapzoomed.Width, bmapzoomed.Height);
+                grap2.Dispose();
                 pictureBox1.Image = bmapzoomed;
             }
             else pictureBox1.Image = bmap;
