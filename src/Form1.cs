@@ -276,17 +276,19 @@ namespace KokoroWindowEditor
                 }
                 else
                 {
-                    // Pixels (1,0) and (2,0) are overwritten with palette entries 0 and 1 before
-                    // conversion. These changes end up in the written graphics.
+                    // Pixels (1,0) and (2,0) are overwritten with palette entries 0 and 1 (if the
+                    // image has a second colour) before conversion. These changes end up in the
+                    // written graphics.
                     bmapin.SetPixel(1, 0, bmapin.GetPixel(0, 0));
-                    bmapin.SetPixel(2, 0, Color.FromArgb(bgr2argb((short)palin[1])));
+                    if (palin.Count > 1) bmapin.SetPixel(2, 0, Color.FromArgb(bgr2argb((short)palin[1])));
                 }
-                // The number of bytes written depends on the imported image's size. It is not
-                // checked against the size of the slot.
+                // The number of bytes written depends on the imported image's size, up to the size
+                // of the slot: width times 16 pixels, two per byte.
                 List<byte> img = Convert4bpp(bmapin, true, palin);
+                int length = Math.Min(img.Count, widths[treeView1.SelectedNode.Parent.Index] * 8);
                 if (treeView1.SelectedNode.Parent.Index != 7)
-                    Array.Copy(img.ToArray(), 0, ROM, graphicsoffsets[treeView1.SelectedNode.Parent.Index] + (treeView1.SelectedNode.Index * 256) + graphicsskipsize[treeView1.SelectedNode.Parent.Index] * treeView1.SelectedNode.Index, img.Count);
-                else Array.Copy(img.ToArray(), 0, ROM, stubsoffsets[treeView1.SelectedNode.Index], img.Count);
+                    Array.Copy(img.ToArray(), 0, ROM, graphicsoffsets[treeView1.SelectedNode.Parent.Index] + (treeView1.SelectedNode.Index * 256) + graphicsskipsize[treeView1.SelectedNode.Parent.Index] * treeView1.SelectedNode.Index, length);
+                else Array.Copy(img.ToArray(), 0, ROM, stubsoffsets[treeView1.SelectedNode.Index], length);
                 if (treeView1.SelectedNode.Parent.Index != 7)
                 {
                     // Up to palin.Count 16-bit colours are written from the start of the palette
@@ -314,9 +316,9 @@ namespace KokoroWindowEditor
                 {
                     pal.Add(argb2bgr(bmp[i]));
                 }
-                // The list can end with 17 entries. The extra entry marks that the image has more
-                // colours than fit.
-                if (pal.Count > 16)
+                // The list stops at 16 entries; Convert4bpp draws any further colour with the
+                // closest of them.
+                if (pal.Count >= 16)
                     break;
             }
             img.UnlockBits(bmpd);

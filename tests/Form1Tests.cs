@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
@@ -20,6 +21,9 @@ namespace KokoroWindowEditor.Tests
     {
         const int Node0Graphics = 0x74F70C, Node0Palette = 0x74FD0C, Node2Palette = 0x75178C;
         static readonly Color[] Colours = { Color.FromArgb(0xF8, 0x08, 0x00), Color.FromArgb(0x10, 0xA0, 0x38), Color.FromArgb(0x00, 0x40, 0xF8) };
+        // Seventeen colours: 1 and 16 are one step from 0 in one channel, 2 to 15 are reds far from them.
+        static readonly Color[] Seventeen = Enumerable.Range(0, 17).Select(i => i == 0 ? Color.FromArgb(0xF8, 0xF8, 0xF8)
+            : i == 1 ? Color.FromArgb(0xF0, 0xF8, 0xF8) : i == 16 ? Color.FromArgb(0xF8, 0xF0, 0xF8) : Color.FromArgb(i * 8, 0, 0)).ToArray();
         // Mono's file dialog opens in the folder it was last in, and shows a warning box when that
         // folder is gone, so every test empties the same folder rather than deleting its own.
         readonly string dir = Path.Combine(Path.GetTempPath(), "KokoroWindowEditor.Tests");
@@ -126,16 +130,25 @@ namespace KokoroWindowEditor.Tests
                 // リンクナビ（フルシンクロ） uses every other palette slot.
                 tree.SelectedNode = tree.Nodes[1].Nodes[2];
                 Click(Find<Button>(form, "button1"), Picture("r.png", 32, ImageFormat.Png));
+                byte[] expected = Replaced(rom, Node0Graphics + 2 * 256, ExpectedTiles(32, Pattern));
+                expected = Replaced(expected, 0x74FD2C + 2 * 64, Words(Colours));
+                AssertShows(form, expected, Node0Graphics + 2 * 256, 0x74FD2C + 2 * 64, 32, 1);
+
+                // A one-colour image gives a single palette entry.
+                tree.SelectedNode = tree.Nodes[0].Nodes[1];
+                Click(Find<Button>(form, "button1"), Picture("o.png", 32, ImageFormat.Png, 16, (x, y) => Colours[0]));
+                expected = Replaced(expected, Node0Graphics + 256, new byte[256]);
+                expected = Replaced(expected, Node0Palette + 64, Words(Colours.Take(1)));
+
+                // An image twice the slot's height with seventeen colours fills only the slot and
+                // its sixteen colours; colour 16 is drawn with the nearest one, 0.
+                tree.SelectedNode = tree.Nodes[3].Nodes[0];
+                Click(Find<Button>(form, "button1"), Picture("m.png", 32, ImageFormat.Png, 32, (x, y) => Seventeen[Many(x, y)]));
                 Click(Menu(form, "menuFileSave"), null);
 
-                byte[] expected = Replaced(rom, Node0Graphics + 2 * 256, ExpectedTiles(32, new[] { 0, 1, 2 }));
-                for (int i = 0; i < Colours.Length; i++)
-                {
-                    expected[0x74FD2C + 2 * 64 + 2 * i] = (byte)Word(Colours[i]);
-                    expected[0x74FD2C + 2 * 64 + 2 * i + 1] = (byte)(Word(Colours[i]) >> 8);
-                }
+                expected = Replaced(expected, 0x75060C, ExpectedTiles(32, (x, y) => Many(x, y) % 16));
+                expected = Replaced(expected, 0x75182C, Words(Seventeen.Take(16)));
                 Assert.Equal(expected, File.ReadAllBytes(Path.Combine(dir, "a.gba")));
-                AssertShows(form, expected, Node0Graphics + 2 * 256, 0x74FD2C + 2 * 64, 32, 1);
             }
         }
 
@@ -150,7 +163,7 @@ namespace KokoroWindowEditor.Tests
                 Click(Menu(form, "menuFileSave"), null);
 
                 byte[] saved = File.ReadAllBytes(Path.Combine(dir, "a.gba"));
-                Assert.Equal(ExpectedTiles(32, new[] { 0, 1, 2 }), saved.Skip(Node0Graphics).Take(256).ToArray());
+                Assert.Equal(ExpectedTiles(32, Pattern), saved.Skip(Node0Graphics).Take(256).ToArray());
                 using (Bitmap read = new Bitmap(gif))
                 {
                     // The GIF's colours are compared as read back, at the first pixel of each index.
@@ -170,11 +183,18 @@ namespace KokoroWindowEditor.Tests
                 TreeView tree = Find<TreeView>(form, "treeView1");
                 tree.SelectedNode = tree.Nodes[7].Nodes[4];
                 Click(Menu(form, "menuReplace"), Picture("s.png", 16, ImageFormat.Png));
-                Click(Menu(form, "menuFileSaveAs"), Path.Combine(dir, "b.gba"));
 
                 // The colour at (15,15), index 1, becomes 0 and the top-left colour 1; after the
                 // first three children the third colour moves to slot 15.
-                byte[] expected = Replaced(rom, 0x75110C, ExpectedTiles(16, new[] { 1, 0, 15 }));
+                byte[] expected = Replaced(rom, 0x75110C, ExpectedTiles(16, (x, y) => new[] { 1, 0, 15 }[Pattern(x, y)]));
+
+                // With seventeen colours, colour 2 moves to slot 15 and colours 15 and 16 are drawn
+                // with the nearest ones left, 14 and 0; only the stub's 128 bytes are written.
+                tree.SelectedNode = tree.Nodes[7].Nodes[5];
+                Click(Menu(form, "menuReplace"), Picture("t.png", 16, ImageFormat.Png, 32, (x, y) => Seventeen[Many(x, y)]));
+                Click(Menu(form, "menuFileSaveAs"), Path.Combine(dir, "b.gba"));
+
+                expected = Replaced(expected, 0x75118C, ExpectedTiles(16, (x, y) => new[] { 0, 1, 15, 3, 4, 5, 6, 7, 8, 9, 10, 11, 12, 13, 14, 14, 0 }[Many(x, y)]));
                 Assert.Equal(expected, File.ReadAllBytes(Path.Combine(dir, "b.gba")));
                 Assert.Equal(rom, File.ReadAllBytes(Path.Combine(dir, "a.gba")));
             }
@@ -223,25 +243,31 @@ namespace KokoroWindowEditor.Tests
 
         // Pixel (x, y) has colour (x + y + 1) / 3 % 3, so the colours first appear in order
         // 0, 1, 2, the top row starts 0, 0, 1, 1, 1, 2 and some pixel pairs differ.
-        string Picture(string name, int width, ImageFormat format)
+        static int Pattern(int x, int y) => (x + y + 1) / 3 % 3;
+
+        // The top row starts 0, 0, 1 to 14, the next 15, 16; every other pixel has colour 0.
+        static int Many(int x, int y) => x < 16 && y * 16 + x > 1 && y * 16 + x < 18 ? y * 16 + x - 1 : 0;
+
+        string Picture(string name, int width, ImageFormat format, int height = 16, Func<int, int, Color> colour = null)
         {
             string path = Path.Combine(dir, name);
-            using (Bitmap bmap = new Bitmap(width, 16))
+            using (Bitmap bmap = new Bitmap(width, height))
             {
-                for (int y = 0; y < 16; y++)
+                for (int y = 0; y < height; y++)
                     for (int x = 0; x < width; x++)
-                        bmap.SetPixel(x, y, Colours[(x + y + 1) / 3 % 3]);
+                        bmap.SetPixel(x, y, colour == null ? Colours[Pattern(x, y)] : colour(x, y));
                 bmap.Save(path, format);
             }
             return path;
         }
 
-        static byte[] ExpectedTiles(int width, int[] index)
+        // The tiles of the top 16 rows of an image whose pixel (x, y) takes palette index index(x, y).
+        static byte[] ExpectedTiles(int width, Func<int, int, int> index)
         {
             byte[] tiles = new byte[width * 8];
             for (int y = 0; y < 16; y++)
                 for (int x = 0; x < width; x++)
-                    tiles[TileByte(width, x, y)] |= (byte)(index[(x + y + 1) / 3 % 3] << (x % 2 * 4));
+                    tiles[TileByte(width, x, y)] |= (byte)(index(x, y) << (x % 2 * 4));
             return tiles;
         }
 
@@ -256,6 +282,8 @@ namespace KokoroWindowEditor.Tests
         static int TileByte(int width, int x, int y) => (y / 8 * (width / 8) + x / 8) * 32 + y % 8 * 4 + x % 8 / 2;
 
         static int Word(byte[] rom, int at) => rom[at] | rom[at + 1] << 8;
+
+        static byte[] Words(IEnumerable<Color> colours) => colours.SelectMany(c => new[] { (byte)Word(c), (byte)(Word(c) >> 8) }).ToArray();
 
         static int Word(Color c) => c.R >> 3 | c.G >> 3 << 5 | c.B >> 3 << 10;
 
