@@ -152,7 +152,7 @@ namespace KokoroWindowEditor
                 image = getgraphics(ROM, stubsoffsets[e.Node.Index], 16, 16);
             }
             else image = getgraphics(ROM, graphicsoffsets[e.Node.Parent.Index] + (e.Node.Index * 256) + graphicsskipsize[e.Node.Parent.Index] * e.Node.Index, 32, 16);
-            Bitmap bmap = Read4BBP(widths[e.Node.Parent.Index], 16, image, pal);
+            Bitmap bmap = Read4bpp(widths[e.Node.Parent.Index], 16, image, pal);
             // This is a 16-colour strip with 8 pixels per colour.
             pictureBox2.Image = new Bitmap(128, 8);
             Graphics grap = Graphics.FromImage(pictureBox2.Image);
@@ -201,7 +201,7 @@ namespace KokoroWindowEditor
             }
             return array;
         }
-        private unsafe Bitmap Read4BBP(int width, int height, byte[] graphics, int[] palette)
+        private unsafe Bitmap Read4bpp(int width, int height, byte[] graphics, int[] palette)
         {
             Bitmap bmap = new Bitmap(width, height);
             BitmapData bmpd = bmap.LockBits(new Rectangle(0, 0, width, height), ImageLockMode.WriteOnly, PixelFormat.Format32bppArgb);
@@ -350,7 +350,7 @@ namespace KokoroWindowEditor
                         {
                             GP_idx = getClosest2BppPaletteIdx(pal, col_px);
                         }
-                        // The first pixel of each pair goes in the low nibble, matching Read4BBP.
+                        // The first pixel of each pair goes in the low nibble, matching Read4bpp.
                         curByte |= (GP_idx << (j * 4));
                     }
                     ++n;
