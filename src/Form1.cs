@@ -326,7 +326,7 @@ namespace KokoroWindowEditor
         }
         static private List<byte> Convert4bpp(Bitmap imin, bool tiled, List<int> pal)
         {
-            List<byte> im出力用 = new List<byte>();
+            List<byte> imout = new List<byte>();
             int w = imin.Width, h = imin.Height;
             int pixelcount = w * h;
             int n = 0;
@@ -374,7 +374,7 @@ namespace KokoroWindowEditor
                                 // Two pixels per byte, so the byte index is half the linear pixel
                                 // index. Example: w=32, px=8, py=1 gives (32 + 8) / 2 = 20.
                                 int pixelIDx = (py * w + px) / 2;
-                                im出力用.Add((byte)tmp[pixelIDx]);
+                                imout.Add((byte)tmp[pixelIDx]);
                             }
                         }
                     }
@@ -384,10 +384,10 @@ namespace KokoroWindowEditor
             {//write linearly
                 for (int i = 0; i < tmp.Length; i++)
                 {
-                    im出力用.Add((byte)tmp[i]);
+                    imout.Add((byte)tmp[i]);
                 }
             }
-            return im出力用;
+            return imout;
         }
 
         static private int argb2bgr(int argb)
