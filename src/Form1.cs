@@ -75,45 +75,45 @@ namespace KokoroWindowEditor
                 // The loop index picks a group of names, not always a node index. Case 2 renames
                 // the tired entries of the cross group, children 5 to 9 of node 3. Cases 0, 1, 3
                 // and 4 rename the children of the node with that index.
-                for (int link = 0; link < 5; link++)//ロックマン名設定
+                for (int group = 0; group < 5; group++)//ロックマン名設定
                 {
                     for (int i = 0; i < 5; i++)
                     {
                         if (title == "ROCKEXE6_GXXBR5J")
                         {
-                            switch (link)
+                            switch (group)
                             {
                                 case 0:
                                 case 1:
-                                    treeView1.Nodes[link].Nodes[i].Text = gregarNavi[i] + "マン";
+                                    treeView1.Nodes[group].Nodes[i].Text = gregarNavi[i] + "マン";
                                     break;
                                 case 2://疲労
                                     treeView1.Nodes[3].Nodes[i + 5].Text = gregarNavi[i] + "クロス（疲労）";
                                     break;
                                 case 3:
-                                    treeView1.Nodes[link].Nodes[i].Text = gregarNavi[i] + "クロス";
+                                    treeView1.Nodes[group].Nodes[i].Text = gregarNavi[i] + "クロス";
                                     break;
                                 case 4://ビースト
-                                    treeView1.Nodes[link].Nodes[i].Text = gregarNavi[i] + "ビースト";
+                                    treeView1.Nodes[group].Nodes[i].Text = gregarNavi[i] + "ビースト";
                                     break;
                             }
                         }
                         else if (title == "ROCKEXE6_RXXBR6J")
                         {
-                            switch (link)
+                            switch (group)
                             {
                                 case 0:
                                 case 1:
-                                    treeView1.Nodes[link].Nodes[i].Text = falzarNavi[i] + "マン";
+                                    treeView1.Nodes[group].Nodes[i].Text = falzarNavi[i] + "マン";
                                     break;
                                 case 2://疲労
                                     treeView1.Nodes[3].Nodes[i + 5].Text = falzarNavi[i] + "クロス（疲労）";
                                     break;
                                 case 3:
-                                    treeView1.Nodes[link].Nodes[i].Text = falzarNavi[i] + "クロス";
+                                    treeView1.Nodes[group].Nodes[i].Text = falzarNavi[i] + "クロス";
                                     break;
                                 case 4://ビースト
-                                    treeView1.Nodes[link].Nodes[i].Text = falzarNavi[i] + "ビースト";
+                                    treeView1.Nodes[group].Nodes[i].Text = falzarNavi[i] + "ビースト";
                                     break;
                             }
                         }
