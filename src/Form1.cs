@@ -140,13 +140,13 @@ namespace KokoroWindowEditor
         {
             // Group nodes carry no graphics.
             if (e.Node.Parent == null) return;
-            int[] pal = new int[0];
+            int[] pal;
             if(e.Node.Parent.Index == 7)
             {
                 pal = getpalette(ROM, paletteoffsets[2]);//クロス端だけパレットが共通
             }
             else pal = getpalette(ROM, paletteoffsets[e.Node.Parent.Index] + (e.Node.Index * 32 * paletteskipsize[e.Node.Parent.Index]));
-            byte[] image = new byte[0];
+            byte[] image;
             if (e.Node.Parent.Index == 7)
             {
                 image = getgraphics(ROM, stubsoffsets[e.Node.Index], 16, 16);
